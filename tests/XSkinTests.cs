@@ -148,13 +148,15 @@ namespace XSkins.Tests
                 Xdo(At(grip, 2, 10) + "mousedown 1");
                 Xdo(At(grip, 52, 50));
                 Xdo("mouseup 1");
-                Assert.AreEqual(new Size(389 + 50 - 3, 264 + 40 - 13), form.Size);
+                // the pointer holds the 5 x 23 grip at (2, 10): the size ends 3 and 13 past it
+                Size resized = new Size(389 + 50 - 3, 264 + 40 - 13);
+                Assert.AreEqual(resized, form.Size);
 
                 form.Sizable = false;
                 Xdo(At(grip, 2, 10) + "mousedown 1");
                 Xdo(At(grip, 52, 50));
                 Xdo("mouseup 1");
-                Assert.AreEqual(new Size(436, 291), form.Size);
+                Assert.AreEqual(resized, form.Size);
             }
         }
 
