@@ -122,8 +122,9 @@ namespace XSkins.Tests
             doc.Size = new Size(420, 300);
             doc.CurrentFilePath = "/tmp/a.txt";
             Close(doc, DialogResult.None);
-            StringAssert.Contains("420, 300", SavedSettings());
-            StringAssert.Contains("/tmp/a.txt", SavedSettings());
+            string saved = SavedSettings();
+            StringAssert.Contains("420, 300", saved);
+            StringAssert.Contains("/tmp/a.txt", saved);
             Assert.AreEqual(new Size(420, 300), new Doc().Size);
 
             doc = Shown();
@@ -137,7 +138,7 @@ namespace XSkins.Tests
             doc.ResetSettings();
             doc.Max_Res();
             doc.Size = new Size(500, 350);
-            string saved = SavedSettings();
+            saved = SavedSettings();
             Close(doc, DialogResult.None);
             Assert.AreEqual(saved, SavedSettings());
         }

@@ -9,7 +9,7 @@ namespace XSkins.Tests
     [TestFixture]
     public class XSkinTests
     {
-        static readonly ResourceManager Skin = new ResourceManager("XSkins.Properties.Resources", typeof(XSkin).Assembly);
+        internal static readonly ResourceManager Skin = new ResourceManager("XSkins.Properties.Resources", typeof(XSkin).Assembly);
 
         internal static T Part<T>(Form form, string name) where T : Control
         {
@@ -41,7 +41,7 @@ namespace XSkins.Tests
             return form;
         }
 
-        static Color Corner(Image image)
+        internal static Color Corner(Image image)
         {
             return ((Bitmap)image).GetPixel(0, 0);
         }

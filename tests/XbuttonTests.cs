@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -31,8 +30,7 @@ namespace XSkins.Tests
         public void ImagesFollowTheMouse()
         {
             MouseButton button = new MouseButton();
-            Bitmap skin = (Bitmap)new ResourceManager("XSkins.Properties.Resources", typeof(Xbutton).Assembly).GetObject("button_hover");
-            Assert.AreEqual(skin.GetPixel(0, 0), ((Bitmap)button.ImageHover).GetPixel(0, 0));
+            Assert.AreEqual(XSkinTests.Corner((Image)XSkinTests.Skin.GetObject("button_hover")), XSkinTests.Corner(button.ImageHover));
             Assert.AreSame(button.ImageNormal, button.BackgroundImage);
             button.Enters();
             Assert.AreSame(button.ImageHover, button.BackgroundImage);
