@@ -8,7 +8,7 @@ namespace XSkins
 {
     public class XSkin : Form
     {
-        #region Fileds
+        #region Fields
 
         private System.ComponentModel.IContainer components = null;
         private Color backColor = Color.FromArgb(218, 231, 247);
@@ -213,7 +213,7 @@ namespace XSkins
             isMouseDown = false;
         }
         #endregion
-        #region Properties(2)
+        #region Properties
 
 
 

@@ -11,7 +11,7 @@ namespace XSkins
     public class XSkinMain : XSkin
     {
 
-        #region Fileds
+        #region Fields
         bool ResetPressed = false;
         public string WindName = "";
         #endregion
@@ -93,7 +93,7 @@ namespace XSkins
         }
         #endregion
 
-        #region Methods(2)
+        #region Methods
 
         public void AssociateFile(string extension, string ProgName, string iconPath)
         {
