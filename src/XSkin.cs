@@ -78,7 +78,7 @@ namespace XSkins
             }
         }
         /// <summary>
-        /// Determines background color of FormEX
+        /// Determines background color of XSkin
         /// </summary>
         public Color BackColorX
         {
@@ -279,7 +279,7 @@ namespace XSkins
             }
         }
         /// <summary>
-        /// Controls sizability of FormEx
+        /// Controls sizability of XSkin
         /// </summary>
         public bool Sizable
         {
